@@ -13,18 +13,13 @@ namespace ASP {
     /// Page class for frmModifyUser.aspx; it inherits the code-behind EndUser_frmModifyUser and
     /// builds the controls whose fields that class declares.
     /// </summary>
-    [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class enduser_frmmodifyuser_aspx : EndUser_frmModifyUser, System.Web.IHttpHandler {
+    public partial class enduser_frmmodifyuser_aspx : EndUser_frmModifyUser, System.Web.IHttpHandler {
         
         private static bool @__initialized;
         
         private static object @__stringResource;
         
         private static object @__fileDependencies;
-        
-        private static System.Reflection.MethodInfo __PageInspector_SetTraceDataMethod;
-        private static System.Reflection.MethodInfo __PageInspector_BeginRenderTracingMethod;
-        private static System.Reflection.MethodInfo __PageInspector_EndRenderTracingMethod;
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public enduser_frmmodifyuser_aspx() {
@@ -124,6 +119,10 @@ namespace ASP {
             if ((global::ASP.enduser_frmmodifyuser_aspx.__PageInspector_SetTraceDataMethod != null)) {
                 global::ASP.enduser_frmmodifyuser_aspx.__PageInspector_SetTraceDataMethod.Invoke(null, parameters);
             }
+        }
+
+        private void __PageInspector_SetTraceData(object control, string markup, int offset, int length, bool isLiteral) {
+            this.__PageInspector_SetTraceData(new object[] { control, markup, offset, length, isLiteral });
         }
 
         /// <summary>

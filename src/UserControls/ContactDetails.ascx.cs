@@ -1,0 +1,161 @@
+using System;
+using System.Data;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+using FT;
+
+namespace ASP
+{
+    /// <summary>
+    /// Contact details of an investor: address, country, state, city, PIN, phones, mobile, fax
+    /// and e-mail. The page reads and sets them through the *Text properties.
+    /// </summary>
+    public class usercontrols_contactdetails_ascx : System.Web.UI.UserControl
+    {
+        protected TextBox txtAdd1;
+        protected TextBox txtAdd2;
+        protected TextBox txtAdd3;
+        protected TextBox txtCountry;
+        protected DropDownList ddlState;
+        protected TextBox txtCity;
+        protected TextBox txtPin;
+        protected TextBox txtPhone;
+        protected TextBox txtPhoneOff;
+        protected TextBox txtMobileNo;
+        protected TextBox txtFax;
+        protected TextBox txtFaxOff;
+        protected TextBox txtEmail;
+
+        private bool blFocusAddress1;
+        private bool blFocusMobileNo;
+        private bool blFocusEmail;
+
+        public usercontrols_contactdetails_ascx()
+        {
+            Controls.Add(new LiteralControl("<table cellpadding=\"2\" cellspacing=\"2\" width=\"100%\" border=\"0\">"));
+            txtAdd1 = AddTextBox("Address 1", "txtAdd1", 100, true);
+            txtAdd2 = AddTextBox("Address 2", "txtAdd2", 100, false);
+            txtAdd3 = AddTextBox("Address 3", "txtAdd3", 100, true);
+            txtCountry = AddTextBox("Country", "txtCountry", 50, false);
+
+            ddlState = new DropDownList();
+            ddlState.ID = "ddlState";
+            ddlState.CssClass = "ComboBox";
+            AddRow("State", ddlState, true);
+
+            txtCity = AddTextBox("City", "txtCity", 50, false);
+            txtPin = AddTextBox("PIN", "txtPin", 10, true);
+            txtPhone = AddTextBox("Phone (Res.)", "txtPhone", 20, false);
+            txtPhoneOff = AddTextBox("Phone (Off.)", "txtPhoneOff", 20, true);
+            txtMobileNo = AddTextBox("Mobile No", "txtMobileNo", 15, false);
+            txtFax = AddTextBox("Fax (Res.)", "txtFax", 20, true);
+            txtFaxOff = AddTextBox("Fax (Off.)", "txtFaxOff", 20, false);
+            txtEmail = AddTextBox("Email Id", "txtEmail", 100, true);
+            Controls.Add(new LiteralControl("</table>"));
+        }
+
+        private TextBox AddTextBox(string strLabel, string strId, int iMaxLength, bool blRowEnd)
+        {
+            TextBox objText = new TextBox();
+            objText.ID = strId;
+            objText.MaxLength = iMaxLength;
+            objText.CssClass = "TextBox";
+            AddRow(strLabel, objText, blRowEnd);
+            return objText;
+        }
+
+        // Two fields a row: the first opens the row, the second (blRowEnd) closes it.
+        private void AddRow(string strLabel, Control objControl, bool blRowEnd)
+        {
+            Controls.Add(new LiteralControl((blRowEnd ? "" : "<tr>") + "<td class=\"tdbold\" style=\"width: 20%\">" + strLabel + "</td><td class=\"td\">"));
+            Controls.Add(objControl);
+            Controls.Add(new LiteralControl("</td>" + (blRowEnd ? "</tr>" : "")));
+        }
+
+        public string Add1Text { get { return txtAdd1.Text; } set { txtAdd1.Text = value; } }
+        public string Add2Text { get { return txtAdd2.Text; } set { txtAdd2.Text = value; } }
+        public string Add3Text { get { return txtAdd3.Text; } set { txtAdd3.Text = value; } }
+        public string CountryText { get { return txtCountry.Text; } set { txtCountry.Text = value; } }
+        public string CityText { get { return txtCity.Text; } set { txtCity.Text = value; } }
+        public string PinText { get { return txtPin.Text; } set { txtPin.Text = value; } }
+        public string PhoneText { get { return txtPhone.Text; } set { txtPhone.Text = value; } }
+        public string PhoneOffText { get { return txtPhoneOff.Text; } set { txtPhoneOff.Text = value; } }
+        public string MobileText { get { return txtMobileNo.Text; } set { txtMobileNo.Text = value; } }
+        public string FaxText { get { return txtFax.Text; } set { txtFax.Text = value; } }
+        public string FaxOffText { get { return txtFaxOff.Text; } set { txtFaxOff.Text = value; } }
+        public string EmailText { get { return txtEmail.Text; } set { txtEmail.Text = value; } }
+
+        /// <summary>The selected state; "" while "Select" is chosen.</summary>
+        public string StateText
+        {
+            get { return ddlState.SelectedIndex > 0 ? ddlState.SelectedValue : ""; }
+            set
+            {
+                ListItem objItem = ddlState.Items.FindByValue(value);
+                ddlState.ClearSelection();
+                if (objItem != null)
+                {
+                    objItem.Selected = true;
+                }
+            }
+        }
+
+        public bool FocusAddress1 { set { blFocusAddress1 = value; } }
+        public bool FocusMobileNo { set { blFocusMobileNo = value; } }
+        public bool FocusEmail { set { blFocusEmail = value; } }
+
+        /// <summary>Fills the state list from the state master.</summary>
+        public void FillStateCombo()
+        {
+            try
+            {
+                int iRetVal = 0;
+                string strMessage = "";
+                string strQry = "Exec stp_GetStateMasterDetails ";
+
+                GenericDBManipulation.DataFetcher objDF = new GenericDBManipulation.DataFetcher(CommonMethods.SetUserInfo(Session["UserID"].ToString()).WEBADMINConString);
+                DataTable objDataTable = objDF.ExecuteTable(strQry, ref iRetVal, ref strMessage, 0);
+                objDF.CloseConnection();
+
+                ddlState.Items.Clear();
+                ddlState.Items.Add(new ListItem("Select", "0"));
+
+                if (iRetVal == 0)
+                {
+                    foreach (DataRow objRow in objDataTable.Rows)
+                    {
+                        string strState = objRow["sMasterStateDesc"].ToString();
+                        ddlState.Items.Add(new ListItem(strState, strState));
+                    }
+                }
+                else
+                {
+                    LogWriter.WriteLog("UserControls/ContactDetails.ascx", "FillStateCombo", strMessage.Trim());
+                }
+            }
+            catch (Exception ex)
+            {
+                LogWriter.WriteLog("UserControls/ContactDetails.ascx", "FillStateCombo", ex.ToString());
+            }
+        }
+
+        protected override void OnPreRender(EventArgs e)
+        {
+            base.OnPreRender(e);
+
+            if (blFocusMobileNo)
+            {
+                txtMobileNo.Focus();
+            }
+            else if (blFocusEmail)
+            {
+                txtEmail.Focus();
+            }
+            else if (blFocusAddress1)
+            {
+                txtAdd1.Focus();
+            }
+        }
+    }
+}
