@@ -58,6 +58,17 @@ namespace Tests
             get { return WebUtility.HtmlDecode(Html.DocumentNode.InnerText); }
         }
 
+        /// <summary>The page's view state as text. A message set in a step the page has moved away
+        /// from is not rendered, but its cell keeps it there.</summary>
+        public string State
+        {
+            get
+            {
+                byte[] bytState = Convert.FromBase64String(Html.DocumentNode.SelectSingleNode("//input[@name='__VIEWSTATE']").GetAttributeValue("value", ""));
+                return System.Text.Encoding.UTF8.GetString(bytState);
+            }
+        }
+
         public HtmlNode Find(string strId)
         {
             return Html.DocumentNode.SelectSingleNode("//*[@id='" + Id(strId) + "']");

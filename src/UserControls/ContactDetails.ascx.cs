@@ -27,6 +27,7 @@ namespace ASP
         protected TextBox txtFaxOff;
         protected TextBox txtEmail;
 
+        private int iFields;
         private bool blFocusAddress1;
         private bool blFocusMobileNo;
         private bool blFocusEmail;
@@ -34,43 +35,43 @@ namespace ASP
         public usercontrols_contactdetails_ascx()
         {
             Controls.Add(new LiteralControl("<table cellpadding=\"2\" cellspacing=\"2\" width=\"100%\" border=\"0\">"));
-            txtAdd1 = AddTextBox("Address 1", "txtAdd1", 100, true);
-            txtAdd2 = AddTextBox("Address 2", "txtAdd2", 100, false);
-            txtAdd3 = AddTextBox("Address 3", "txtAdd3", 100, true);
-            txtCountry = AddTextBox("Country", "txtCountry", 50, false);
+            txtAdd1 = AddTextBox("Address 1", "txtAdd1", 100);
+            txtAdd2 = AddTextBox("Address 2", "txtAdd2", 100);
+            txtAdd3 = AddTextBox("Address 3", "txtAdd3", 100);
+            txtCountry = AddTextBox("Country", "txtCountry", 50);
 
             ddlState = new DropDownList();
             ddlState.ID = "ddlState";
-            ddlState.CssClass = "ComboBox";
-            AddRow("State", ddlState, true);
+            ddlState.CssClass = "dropdownSize";
+            AddRow("State", ddlState);
 
-            txtCity = AddTextBox("City", "txtCity", 50, false);
-            txtPin = AddTextBox("PIN", "txtPin", 10, true);
-            txtPhone = AddTextBox("Phone (Res.)", "txtPhone", 20, false);
-            txtPhoneOff = AddTextBox("Phone (Off.)", "txtPhoneOff", 20, true);
-            txtMobileNo = AddTextBox("Mobile No", "txtMobileNo", 15, false);
-            txtFax = AddTextBox("Fax (Res.)", "txtFax", 20, true);
-            txtFaxOff = AddTextBox("Fax (Off.)", "txtFaxOff", 20, false);
-            txtEmail = AddTextBox("Email Id", "txtEmail", 100, true);
-            Controls.Add(new LiteralControl("</table>"));
+            txtCity = AddTextBox("City", "txtCity", 50);
+            txtPin = AddTextBox("PIN", "txtPin", 10);
+            txtPhone = AddTextBox("Phone (Res.)", "txtPhone", 20);
+            txtPhoneOff = AddTextBox("Phone (Off.)", "txtPhoneOff", 20);
+            txtMobileNo = AddTextBox("Mobile No", "txtMobileNo", 15);
+            txtFax = AddTextBox("Fax (Res.)", "txtFax", 20);
+            txtFaxOff = AddTextBox("Fax (Off.)", "txtFaxOff", 20);
+            txtEmail = AddTextBox("Email Id", "txtEmail", 100);
+            Controls.Add(new LiteralControl("</tr></table>"));
         }
 
-        private TextBox AddTextBox(string strLabel, string strId, int iMaxLength, bool blRowEnd)
+        private TextBox AddTextBox(string strLabel, string strId, int iMaxLength)
         {
             TextBox objText = new TextBox();
             objText.ID = strId;
             objText.MaxLength = iMaxLength;
             objText.CssClass = "TextBox";
-            AddRow(strLabel, objText, blRowEnd);
+            AddRow(strLabel, objText);
             return objText;
         }
 
-        // Two fields a row: the first opens the row, the second (blRowEnd) closes it.
-        private void AddRow(string strLabel, Control objControl, bool blRowEnd)
+        // Two fields a row.
+        private void AddRow(string strLabel, Control objControl)
         {
-            Controls.Add(new LiteralControl((blRowEnd ? "" : "<tr>") + "<td class=\"tdbold\" style=\"width: 20%\">" + strLabel + "</td><td class=\"td\">"));
+            Controls.Add(new LiteralControl((iFields++ % 2 == 0 ? "<tr>" : "") + "<td class=\"tdbold\" style=\"width: 20%\">" + strLabel + "</td><td class=\"td\">"));
             Controls.Add(objControl);
-            Controls.Add(new LiteralControl("</td>" + (blRowEnd ? "</tr>" : "")));
+            Controls.Add(new LiteralControl("</td>" + (iFields % 2 == 0 ? "</tr>" : "")));
         }
 
         public string Add1Text { get { return txtAdd1.Text; } set { txtAdd1.Text = value; } }
