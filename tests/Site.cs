@@ -129,6 +129,14 @@ namespace Tests
             return PostForm(null, strTarget, strArgument, arrValues);
         }
 
+        /// <summary>Clicks a link that posts back through __doPostBack (a LinkButton, a menu item).</summary>
+        public Site Click(HtmlNode objLink)
+        {
+            System.Text.RegularExpressions.Match objMatch = System.Text.RegularExpressions.Regex.Match(
+                WebUtility.HtmlDecode(objLink.GetAttributeValue("href", "")), @"__doPostBack\('([^']*)','([^']*)'\)");
+            return PostForm(null, objMatch.Groups[1].Value, objMatch.Groups[2].Value, new (string, string)[0]);
+        }
+
         private Site PostForm(string strButton, string strTarget, string strArgument, (string, string)[] arrValues)
         {
             Dictionary<string, string> dictFields = FormFields();
