@@ -4037,8 +4037,8 @@ public partial class EndUser_frmModifyUser : FT.BasePageUI, System.Web.SessionSt
         NameValueCollection nvQStrings;
 
         nvQStrings = new NameValueCollection();
-        nvQStrings.Add("strUserID", strUserID);
-        nvQStrings.Add("strGroupID", strGroupID);
+        nvQStrings.Add("UserId", strUserID);
+        nvQStrings.Add("GroupId", strGroupID);
         nvQStrings.Add("Index", strIndex);
 
         string qStrings = "?" + FT.TradingBL.CryptoQueryStringHandler.EncryptQueryStrings(nvQStrings, "<QUERYSTRING_ENCRYPTION_KEY>");
