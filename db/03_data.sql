@@ -2,7 +2,8 @@
 
 INSERT INTO tblWebUsers (sUserId, sUserName, sEmailId, cLoginThroughOdin) VALUES
     ('ADMIN', 'Administrator', 'admin@example.com', 'N'),
-    ('ODIN1', 'Trading desk', 'desk@example.com', 'Y');
+    ('ODIN1', 'Trading desk', 'desk@example.com', 'Y'),
+    ('C1001', 'Ramesh Kumar', 'ramesh@example.com', 'N');
 
 INSERT INTO tblOccupationMaster VALUES ('01', 'Service'), ('02', 'Business'), ('03', 'Professional'), ('04', 'Student'), ('05', 'Retired'), ('06', 'Housewife');
 INSERT INTO tblLocationMaster VALUES ('MUM', 'Mumbai'), ('DEL', 'New Delhi'), ('CHE', 'Chennai'), ('KOL', 'Kolkata'), ('BLR', 'Bengaluru');

@@ -7,7 +7,7 @@ using TradingBL;
 using IITMANAGER;
 using System.Web.UI.WebControls;
 
-public partial class EndUser_frmModifyUser : System.Web.UI.Page
+public partial class EndUser_frmModifyUser2 : System.Web.UI.Page
 {
     #region Events
     protected void btnAdd_Click(object sender, EventArgs e)

@@ -36,6 +36,7 @@ namespace SignIn
                             HttpSessionState objSession = objContext.Session;
                             objSession["UserID"] = objReader.GetString(0);
                             objSession["EmailID"] = objReader.GetString(1);
+                            objSession[Appconstants.SessionNames.PAGING] = 10;
                             objSession[FT.SessionManager.LOGGED_IN_USER] = new FT.TradingBL.User
                             {
                                 UserId = objReader.GetString(0),

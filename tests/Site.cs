@@ -85,10 +85,14 @@ namespace Tests
             return WebUtility.HtmlDecode(objNode.GetAttributeValue("value", ""));
         }
 
+        /// <summary>The naming containers before a control's own id: the main page's content place holder
+        /// by default.</summary>
+        public string Prefix = "ctl00$eU$";
+
         /// <summary>The client id of a control of the page's content ("txtFName", "usrContact$txtEmail").</summary>
-        public static string Id(string strName)
+        public string Id(string strName)
         {
-            return ("ctl00$eU$" + strName).Replace('$', '_');
+            return (Prefix + strName).Replace('$', '_');
         }
 
         private Dictionary<string, string> FormFields()
@@ -142,7 +146,7 @@ namespace Tests
             Dictionary<string, string> dictFields = FormFields();
             foreach ((string strName, string strValue) in arrValues)
             {
-                string strKey = strName.StartsWith("ctl00$") ? strName : "ctl00$eU$" + strName;
+                string strKey = Prefix + strName;
                 if (strValue == null)
                 {
                     dictFields.Remove(strKey);
@@ -154,12 +158,12 @@ namespace Tests
             }
             if (strButton != null)
             {
-                string strKey = "ctl00$eU$" + strButton;
+                string strKey = Prefix + strButton;
                 dictFields[strKey] = Find(strButton.Replace('$', '_'))?.GetAttributeValue("value", "") ?? "";
             }
             if (strTarget != null)
             {
-                dictFields["__EVENTTARGET"] = strTarget.StartsWith("ctl00$") ? strTarget : "ctl00$eU$" + strTarget;
+                dictFields["__EVENTTARGET"] = strTarget.StartsWith(Prefix) ? strTarget : Prefix + strTarget;
                 dictFields["__EVENTARGUMENT"] = strArgument ?? "";
             }
             string strForm = Html.DocumentNode.SelectSingleNode("//form").GetAttributeValue("action", "");
