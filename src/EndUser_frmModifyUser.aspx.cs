@@ -11,7 +11,7 @@ using System.Web.UI.HtmlControls;
 using System.Web;
 using System.Web.Security;
 
-public partial class EndUser_frmModifyUser : FTBasePage
+public partial class EndUser_frmModifyUser4 : FTBasePage
 {
 
     protected void Page_Load(object sender, EventArgs e)
@@ -64,7 +64,7 @@ public partial class EndUser_frmModifyUser : FTBasePage
                 DataView dv = new DataView(dtDP);
                 // Quotes are doubled here as well, because RowFilter uses the same literal syntax
                 // as SQL.
-                string vChk = "dpam_name = '" + chk.Text.Substring(chk.Text.Length - 16).ToString().Replace("'", "''") + "' and DPM_ID ='" + chk.Text.Substring(0, 8).Replace("'", "''") + "'";
+                string vChk = "DEFDPNAME = '" + chk.Text.Substring(chk.Text.Length - 16).ToString().Replace("'", "''") + "' and DPM_ID ='" + chk.Text.Substring(0, 8).Replace("'", "''") + "'";
                 dv.RowFilter = vChk;
 
                 if (dv.Count > 0)

@@ -10,7 +10,7 @@ using System.Web.Configuration;
 
 #endregion
 
-public partial class EndUser_frmModifyUser : FTBasePage
+public partial class EndUser_frmModifyUser4 : FTBasePage
 {
     #region Regulatory Blocks Change Functionality
 

@@ -84,3 +84,13 @@ function ValidateBankDetails() {
     }
     return true;
 }
+
+// Page 4: a DP account was picked; leaving the page asks first.
+var blnModified = false;
+
+function setModified() {
+    blnModified = true;
+    window.onbeforeunload = function () {
+        return blnModified ? 'The DP account you picked is not saved.' : undefined;
+    };
+}

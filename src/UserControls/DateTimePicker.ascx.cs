@@ -23,7 +23,44 @@ public class usercontrols_datetimepicker_ascx : System.Web.UI.UserControl
         txtDate.MaxLength = 10;
         txtDate.Width = Unit.Pixel(90);
         Controls.Add(txtDate);
+
+        DateControl = new DateBox(txtDate);
+        TickerControl = new Ticker();
     }
+
+    /// <summary>The date box.</summary>
+    public class DateBox
+    {
+        private readonly TextBox txtBox;
+
+        internal DateBox(TextBox txtDate)
+        {
+            txtBox = txtDate;
+        }
+
+        public string DateTextValue
+        {
+            get { return txtBox.Text; }
+            set { txtBox.Text = value; }
+        }
+
+        /// <summary>True: the date can only be read, not typed.</summary>
+        public bool ReadTextBox
+        {
+            get { return txtBox.ReadOnly; }
+            set { txtBox.ReadOnly = value; }
+        }
+    }
+
+    /// <summary>The button beside the box that puts today's date in it.</summary>
+    public class Ticker
+    {
+        public bool TickerBox { get; set; }
+    }
+
+    public DateBox DateControl { get; private set; }
+
+    public Ticker TickerControl { get; private set; }
 
     public string Text
     {
@@ -102,6 +139,11 @@ public class usercontrols_datetimepicker_ascx : System.Web.UI.UserControl
 
         writer.Write("<span class=\"" + strTdClass + "\">");
         base.Render(writer);
+        if (TickerControl.TickerBox)
+        {
+            writer.Write("<input type=\"button\" value=\"Today\" onclick=\"document.getElementById('" + txtDate.ClientID + "').value='"
+                + DateTime.Today.ToString(strDateFormat) + "';\" />");
+        }
         writer.Write("</span>");
     }
 }
