@@ -5,7 +5,11 @@ CREATE TABLE tblWebUsers (
     sUserId           VARCHAR(20)  NOT NULL PRIMARY KEY,
     sUserName         VARCHAR(100) NOT NULL,
     sEmailId          VARCHAR(100) NOT NULL DEFAULT '',
-    cLoginThroughOdin CHAR(1)      NOT NULL DEFAULT 'N'
+    cLoginThroughOdin CHAR(1)      NOT NULL DEFAULT 'N',
+    nUserNo           INT          NOT NULL DEFAULT 0,
+    cIsAdmin          CHAR(1)      NOT NULL DEFAULT 'N',
+    sMapin            VARCHAR(20)  NOT NULL DEFAULT '',
+    sDefaultDP        VARCHAR(16)  NOT NULL DEFAULT '0'
 );
 
 -- Masters

@@ -1,9 +1,10 @@
 -- Master data and one sample investor (client C1001, group G1) to try the site with.
 
-INSERT INTO tblWebUsers (sUserId, sUserName, sEmailId, cLoginThroughOdin) VALUES
-    ('ADMIN', 'Administrator', 'admin@example.com', 'N'),
-    ('ODIN1', 'Trading desk', 'desk@example.com', 'Y'),
-    ('C1001', 'Ramesh Kumar', 'ramesh@example.com', 'N');
+-- ADMIN and ODIN1 work on investors' details; C1001 is the sample investor signed in himself.
+INSERT INTO tblWebUsers (sUserId, sUserName, sEmailId, cLoginThroughOdin, nUserNo, cIsAdmin, sMapin, sDefaultDP) VALUES
+    ('ADMIN', 'Administrator', 'admin@example.com', 'N', 0, 'Y', '', '0'),
+    ('ODIN1', 'Trading desk', 'desk@example.com', 'Y', 0, 'N', '', '0'),
+    ('C1001', 'Ramesh Kumar', 'ramesh@example.com', 'N', 1, 'N', 'MAP1001', 'IN300126');
 
 INSERT INTO tblOccupationMaster VALUES ('01', 'Service'), ('02', 'Business'), ('03', 'Professional'), ('04', 'Student'), ('05', 'Retired'), ('06', 'Housewife');
 INSERT INTO tblLocationMaster VALUES ('MUM', 'Mumbai'), ('DEL', 'New Delhi'), ('CHE', 'Chennai'), ('KOL', 'Kolkata'), ('BLR', 'Bengaluru');

@@ -12,7 +12,7 @@ using RENBEMEX.Models;
 using AuthenticationProvider;
 using Utilities;
 
-public partial class EndUser_frmModifyUser : System.Web.UI.Page
+public partial class EndUser_frmModifyUser3 : System.Web.UI.Page
 {
     protected void Page_Load(object sender, EventArgs e)
     {
@@ -127,7 +127,7 @@ public partial class EndUser_frmModifyUser : System.Web.UI.Page
     {
         try
         {
-            if (e.Row.RowState == DataControlRowState.Normal || e.Row.RowState == DataControlRowState.Alternate)
+            if (e.Row.RowType == DataControlRowType.DataRow && (e.Row.RowState == DataControlRowState.Normal || e.Row.RowState == DataControlRowState.Alternate))
             {
                 Label lblID = (Label)e.Row.FindControl("lblID");
 

@@ -25,7 +25,7 @@ namespace SignIn
             if (strUserId != "")
             {
                 using (MySqlConnection objCon = new MySqlConnection(ConfigurationManager.ConnectionStrings["WEBADMIN"].ConnectionString))
-                using (MySqlCommand objCmd = new MySqlCommand("SELECT sUserId, sEmailId, cLoginThroughOdin FROM tblWebUsers WHERE sUserId = @id", objCon))
+                using (MySqlCommand objCmd = new MySqlCommand("SELECT sUserId, sEmailId, cLoginThroughOdin, sUserName, nUserNo, cIsAdmin, sMapin, sDefaultDP FROM tblWebUsers WHERE sUserId = @id", objCon))
                 {
                     objCmd.Parameters.AddWithValue("@id", strUserId);
                     objCon.Open();
@@ -37,6 +37,11 @@ namespace SignIn
                             objSession["UserID"] = objReader.GetString(0);
                             objSession["EmailID"] = objReader.GetString(1);
                             objSession[Appconstants.SessionNames.PAGING] = 10;
+                            objSession["Name"] = objReader.GetString(3);
+                            objSession["PK_USER"] = objSession["PK_UserId"] = objSession["UseerId"] = objReader.GetInt32(4);
+                            objSession["IsAdmin"] = objReader.GetString(5) == "Y";
+                            objSession["MAPIN"] = objReader.GetString(6);
+                            objSession["Default_DP"] = objReader.GetString(7);
                             objSession[FT.SessionManager.LOGGED_IN_USER] = new FT.TradingBL.User
                             {
                                 UserId = objReader.GetString(0),

@@ -10,7 +10,7 @@ namespace Tests
             string strId = Db.NewInvestor();
             Site objSite = new Site().Open(strId, "G1", 1);
 
-            objSite.Post("btnSubmitCD", ("usrContact$txtAdd1", "7 Park Street"), ("usrContact$txtEmail", "new.mail@example.org"),
+            objSite.Post("btnSubmitCD", ("usrContact$txtAdd1", "7 Park Street"), ("usrContact$txtEmailId", "new.mail@example.org"),
                 ("usrContact$ddlState", "Karnataka"), ("ddlLocation", "BLR"));
 
             Assert.Contains("Contact Details modified successfully", objSite.State);
@@ -19,13 +19,13 @@ namespace Tests
 
             objSite.Open(strId, "G1", 1);
             Assert.Equal("7 Park Street", objSite.Value("usrContact_txtAdd1"));
-            Assert.Equal("new.mail@example.org", objSite.Value("usrContact_txtEmail"));
+            Assert.Equal("new.mail@example.org", objSite.Value("usrContact_txtEmailId"));
             Assert.Equal("Karnataka", objSite.Value("usrContact_ddlState"));
         }
 
         [Theory]
         [InlineData("usrContact$txtMobileNo", "98765", "Please enter valid Mobile No")]
-        [InlineData("usrContact$txtEmail", "not-an-email", "Please enter a valid Email Id (for example: abc@xyz.com)")]
+        [InlineData("usrContact$txtEmailId", "not-an-email", "Please enter a valid Email Id (for example: abc@xyz.com)")]
         public void AShortMobileOrAMalformedEmailIsRefused(string strField, string strValue, string strMessage)
         {
             string strId = Db.NewInvestor();
@@ -38,7 +38,7 @@ namespace Tests
         }
 
         [Theory]
-        [InlineData("usrContact$txtEmail", "other@example.com", "Y", "N")]
+        [InlineData("usrContact$txtEmailId", "other@example.com", "Y", "N")]
         [InlineData("usrContact$txtPhone", "02233334444", "N", "Y")]
         public void AChangedEmailOrPhoneSetsItsChangeFlag(string strField, string strValue, string strEmailFlag, string strPhoneFlag)
         {

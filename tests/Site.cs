@@ -89,7 +89,7 @@ namespace Tests
         /// by default.</summary>
         public string Prefix = "ctl00$eU$";
 
-        /// <summary>The client id of a control of the page's content ("txtFName", "usrContact$txtEmail").</summary>
+        /// <summary>The client id of a control of the page's content ("txtFName", "usrContact$txtEmailId").</summary>
         public string Id(string strName)
         {
             return (Prefix + strName).Replace('$', '_');

@@ -42,7 +42,7 @@ function DeleteBank(objLink) {
 
 function ValidateContactDetails() {
     var strMobile = controlValue('txtMobileNo');
-    var strEmail = controlValue('txtEmail');
+    var strEmail = controlValue('txtEmailId');
 
     if (strMobile != '' && strMobile.length < 10) {
         alert('Please enter valid Mobile No');
@@ -93,4 +93,9 @@ function setModified() {
     window.onbeforeunload = function () {
         return blnModified ? 'The DP account you picked is not saved.' : undefined;
     };
+}
+
+// Page 3: highlights the grid row under the mouse.
+function MouseEvents(objRow, e) {
+    objRow.style.backgroundColor = e.type == 'mouseover' ? '#FEEDAC' : '';
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Web.UI;
+using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 
 using FT;
@@ -8,8 +9,9 @@ using FT;
 namespace ASP
 {
     /// <summary>
-    /// Contact details of an investor: address, country, state, city, PIN, phones, mobile, fax
-    /// and e-mail. The page reads and sets them through the *Text properties.
+    /// Contact details of an investor: address, country, state, city, PIN, phones, mobile, fax,
+    /// e-mail and their confirmations, and the DP beneficiary id. The main page reads and sets them
+    /// through the *Text properties; page 3 finds its fields by id and fills them with BindData.
     /// </summary>
     public class usercontrols_contactdetails_ascx : System.Web.UI.UserControl
     {
@@ -23,9 +25,14 @@ namespace ASP
         protected TextBox txtPhone;
         protected TextBox txtPhoneOff;
         protected TextBox txtMobileNo;
+        protected Label lblcompmob;
+        protected TextBox txtCmpMobileNo;
         protected TextBox txtFax;
         protected TextBox txtFaxOff;
-        protected TextBox txtEmail;
+        protected HtmlInputText txtEmailId;
+        protected Label lblcompmail;
+        protected HtmlInputText txtCmpEmailId;
+        protected TextBox txtClientBenefeciaryID;
 
         private int iFields;
         private bool blFocusAddress1;
@@ -43,16 +50,27 @@ namespace ASP
             ddlState = new DropDownList();
             ddlState.ID = "ddlState";
             ddlState.CssClass = "dropdownSize";
-            AddRow("State", ddlState);
+            AddRow(new LiteralControl("State"), ddlState);
 
             txtCity = AddTextBox("City", "txtCity", 50);
             txtPin = AddTextBox("PIN", "txtPin", 10);
             txtPhone = AddTextBox("Phone (Res.)", "txtPhone", 20);
             txtPhoneOff = AddTextBox("Phone (Off.)", "txtPhoneOff", 20);
             txtMobileNo = AddTextBox("Mobile No", "txtMobileNo", 15);
+            lblcompmob = AddLabel("lblcompmob", "Confirm Mobile No");
+            txtCmpMobileNo = new TextBox();
+            txtCmpMobileNo.ID = "txtCmpMobileNo";
+            txtCmpMobileNo.MaxLength = 15;
+            txtCmpMobileNo.CssClass = "TextBox";
+            AddRow(lblcompmob, txtCmpMobileNo);
             txtFax = AddTextBox("Fax (Res.)", "txtFax", 20);
             txtFaxOff = AddTextBox("Fax (Off.)", "txtFaxOff", 20);
-            txtEmail = AddTextBox("Email Id", "txtEmail", 100);
+            txtEmailId = AddInput("txtEmailId");
+            AddRow(new LiteralControl("Email Id"), txtEmailId);
+            lblcompmail = AddLabel("lblcompmail", "Confirm Email Id");
+            txtCmpEmailId = AddInput("txtCmpEmailId");
+            AddRow(lblcompmail, txtCmpEmailId);
+            txtClientBenefeciaryID = AddTextBox("Beneficiary Id", "txtClientBenefeciaryID", 16);
             Controls.Add(new LiteralControl("</tr></table>"));
         }
 
@@ -62,14 +80,33 @@ namespace ASP
             objText.ID = strId;
             objText.MaxLength = iMaxLength;
             objText.CssClass = "TextBox";
-            AddRow(strLabel, objText);
+            AddRow(new LiteralControl(strLabel), objText);
             return objText;
         }
 
-        // Two fields a row.
-        private void AddRow(string strLabel, Control objControl)
+        private static HtmlInputText AddInput(string strId)
         {
-            Controls.Add(new LiteralControl((iFields++ % 2 == 0 ? "<tr>" : "") + "<td class=\"tdbold\" style=\"width: 20%\">" + strLabel + "</td><td class=\"td\">"));
+            HtmlInputText objInput = new HtmlInputText();
+            objInput.ID = strId;
+            objInput.MaxLength = 100;
+            objInput.Attributes["class"] = "TextBox";
+            return objInput;
+        }
+
+        private static Label AddLabel(string strId, string strText)
+        {
+            Label objLabel = new Label();
+            objLabel.ID = strId;
+            objLabel.Text = strText;
+            return objLabel;
+        }
+
+        // Two fields a row.
+        private void AddRow(Control objLabel, Control objControl)
+        {
+            Controls.Add(new LiteralControl((iFields++ % 2 == 0 ? "<tr>" : "") + "<td class=\"tdbold\" style=\"width: 20%\">"));
+            Controls.Add(objLabel);
+            Controls.Add(new LiteralControl("</td><td class=\"td\">"));
             Controls.Add(objControl);
             Controls.Add(new LiteralControl("</td>" + (iFields % 2 == 0 ? "</tr>" : "")));
         }
@@ -85,7 +122,7 @@ namespace ASP
         public string MobileText { get { return txtMobileNo.Text; } set { txtMobileNo.Text = value; } }
         public string FaxText { get { return txtFax.Text; } set { txtFax.Text = value; } }
         public string FaxOffText { get { return txtFaxOff.Text; } set { txtFaxOff.Text = value; } }
-        public string EmailText { get { return txtEmail.Text; } set { txtEmail.Text = value; } }
+        public string EmailText { get { return txtEmailId.Value; } set { txtEmailId.Value = value; } }
 
         /// <summary>The selected state; "" while "Select" is chosen.</summary>
         public string StateText
@@ -105,6 +142,16 @@ namespace ASP
         public bool FocusAddress1 { set { blFocusAddress1 = value; } }
         public bool FocusMobileNo { set { blFocusMobileNo = value; } }
         public bool FocusEmail { set { blFocusEmail = value; } }
+
+        /// <summary>Shows the e-mail, mobile and beneficiary id of the first row (columns sEmailId,
+        /// sMobileNo, sBeneficiaryId), each with its confirmation.</summary>
+        public void BindData(DataSet objDs)
+        {
+            DataRow objRow = objDs.Tables[0].Rows[0];
+            txtEmailId.Value = txtCmpEmailId.Value = objRow["sEmailId"].ToString();
+            txtMobileNo.Text = txtCmpMobileNo.Text = objRow["sMobileNo"].ToString();
+            txtClientBenefeciaryID.Text = objRow["sBeneficiaryId"].ToString();
+        }
 
         /// <summary>Fills the state list from the state master.</summary>
         public void FillStateCombo()
@@ -151,7 +198,7 @@ namespace ASP
             }
             else if (blFocusEmail)
             {
-                txtEmail.Focus();
+                txtEmailId.Focus();
             }
             else if (blFocusAddress1)
             {

@@ -1,0 +1,99 @@
+using System.Linq;
+using Xunit;
+
+namespace Tests
+{
+    public class Page3Tests
+    {
+        private static int iNextUser = 100;
+
+        /// <summary>A signed-in investor of his own with the sample user's three DP accounts (guardian,
+        /// registered, one added since) and, when asked, more added ones.</summary>
+        private static (Site, int) Open(int iMoreAccounts = 0)
+        {
+            int iUserNo = ++iNextUser * 10 + System.DateTime.Now.Second % 10;
+            string strUserId = "P" + iUserNo;
+            Db.Exec(@"INSERT INTO tblWebUsers (sUserId, sUserName, nUserNo, sMapin, sDefaultDP) VALUES (@p0, 'Page Three', @p1, 'MAP', 'IN300126');
+                      INSERT INTO DP_USERS_MASTER (PK_UserId, ID, sHolder, sDPId, sDPName, sDPType, sBeneficiaryId, sDefaultDP, CreatedBy, RowsStatus)
+                      SELECT @p1, ID, sHolder, sDPId, sDPName, sDPType, sBeneficiaryId, sDefaultDP, CreatedBy, RowsStatus FROM DP_USERS_MASTER WHERE PK_UserId = 1;", strUserId, iUserNo);
+            for (int i = 0; i < iMoreAccounts; i++)
+            {
+                Db.Exec("INSERT INTO DP_USERS_MASTER (PK_UserId, ID, sDPId, sDPType, sBeneficiaryId, CreatedBy) VALUES (@p0, @p1, '12033200', 'Maker', @p2, 1)",
+                    iUserNo, 3 + i, "120332000000000" + i);
+            }
+            Site objSite = new Site(strUserId) { Prefix = "ctl00$BodyContent$" };
+            return (objSite.Get("/EndUser/frmModifyUser3.aspx?UserId=" + iUserNo), iUserNo);
+        }
+
+        private static string Grid(Site objSite)
+        {
+            return string.Join("\n", objSite.Find("grdDPListMapping").SelectNodes(".//tr").Select(r => string.Join("|", r.SelectNodes("td|th").Select(c => c.InnerText.Trim()))));
+        }
+
+        private static Site Add(Site objSite, string strDPId, string strBeneficiaryId)
+        {
+            return objSite.Post("btnAdd", ("ddlDPId", strDPId), ("txtClientBeneficiaryId", strBeneficiaryId), ("txtDPName", "Some DP"), ("txtDPType", "Maker"),
+                ("ContactDetails1$txtMobileNo", "9800011111"), ("ContactDetails1$txtCmpMobileNo", "9800011111"));
+        }
+
+        [Fact]
+        public void OpeningShowsTheDPIdsAndTheUsersAccounts()
+        {
+            (Site objSite, _) = Open();
+
+            Assert.Contains(objSite.Find("ddlDPId").SelectNodes("option"), o => o.GetAttributeValue("value", "") == "IN301549");
+            Assert.Equal("IN300126", objSite.Value("ddlDPId"));
+            Assert.Equal("Page Three", objSite.Find("lblCurntHolder").InnerText);
+            Assert.Contains("|1|First|IN300126|10234567||Client|Yes", Grid(objSite));
+            Assert.Contains("|0|First|12010600|1201060000123456||Maker|No", Grid(objSite));
+            Assert.DoesNotContain("alert(", objSite.Html.Text);
+        }
+
+        [Fact]
+        public void AnAddedDPIsStoredAndListed()
+        {
+            (Site objSite, int iUserNo) = Open();
+
+            Add(objSite, "IN301549", "30000001");
+
+            Assert.Equal("Some DP 9800011111 0", Db.Scalar("SELECT CONCAT_WS(' ', sDPName, sMobileNo, RowsStatus) FROM DP_USERS_MASTER "
+                + "WHERE PK_UserId = @p0 AND sDPId = 'IN301549' AND sBeneficiaryId = '30000001'", iUserNo));
+            Assert.Contains("IN301549|30000001", Grid(objSite));
+        }
+
+        [Theory]
+        [InlineData("12010600", "1201060000123456", 0, "DP.Id and Beneficiary Already Exist")]
+        [InlineData("IN300126", "10239999", 0, "DPId No. Already Existing")]
+        [InlineData("IN301549", "30000001", 2, "Addition of more DP's not allowed")]
+        public void AnExistingOrASixthDPIsRefused(string strDPId, string strBeneficiaryId, int iMoreAccounts, string strMessage)
+        {
+            (Site objSite, int iUserNo) = Open(iMoreAccounts);
+
+            Add(objSite, strDPId, strBeneficiaryId);
+
+            Assert.Equal(strMessage, System.Net.WebUtility.HtmlDecode(objSite.Find("tdMsg").InnerText));
+            Assert.Equal(3L + iMoreAccounts, Db.Scalar("SELECT COUNT(*) FROM DP_USERS_MASTER WHERE PK_UserId = @p0", iUserNo));
+        }
+
+        [Fact]
+        public void TheDefaultBoxMovesTheDefaultToTheMakersAccounts()
+        {
+            (Site objSite, _) = Open();
+
+            objSite.PostEvent("chkDefDP", "", ("chkDefDP", "on"));
+
+            Assert.Contains("|12010600|1201060000123456||Maker|Yes", Grid(objSite));
+        }
+
+        [Fact]
+        public void TheGuardiansAccountIsNotDeleted()
+        {
+            (Site objSite, int iUserNo) = Open();
+
+            objSite.Post(null, ("grdDPListMapping$ctl02$btnDeleteDP.x", "4"), ("grdDPListMapping$ctl02$btnDeleteDP.y", "4"));
+
+            Assert.Equal("Guardian Details cannot be Deleted", objSite.Find("tdMsg").InnerText);
+            Assert.Equal(1L, Db.Scalar("SELECT COUNT(*) FROM DP_USERS_MASTER WHERE PK_UserId = @p0 AND ID = 0", iUserNo));
+        }
+    }
+}
