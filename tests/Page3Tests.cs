@@ -90,7 +90,9 @@ namespace Tests
         {
             (Site objSite, int iUserNo) = Open();
 
-            objSite.Post(null, ("grdDPListMapping$ctl02$btnDeleteDP.x", "4"), ("grdDPListMapping$ctl02$btnDeleteDP.y", "4"));
+            string strButton = objSite.Find("grdDPListMapping").SelectNodes(".//tr").First(r => r.SelectSingleNode("td")?.InnerText == "0")
+                .SelectSingleNode(".//input[@alt='Delete']").GetAttributeValue("name", "").Substring(objSite.Prefix.Length);
+            objSite.Post(null, (strButton + ".x", "4"), (strButton + ".y", "4"));
 
             Assert.Equal("Guardian Details cannot be Deleted", objSite.Find("tdMsg").InnerText);
             Assert.Equal(1L, Db.Scalar("SELECT COUNT(*) FROM DP_USERS_MASTER WHERE PK_UserId = @p0 AND ID = 0", iUserNo));
