@@ -7,7 +7,7 @@ set -euo pipefail
 
 ROOT=$(cd "$(dirname "$0")" && pwd)
 WORK=$ROOT/.work
-DB_PORT=${DB_PORT:-3307}
+DB_PORT=3307  # as site/web.config names it
 FCGI_PORT=${FCGI_PORT:-9001}
 WEB_PORT=${WEB_PORT:-8080}
 export MONO_IOMAP=all
