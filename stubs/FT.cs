@@ -25,7 +25,6 @@ namespace FT
     /// <summary>Connection strings of the databases a user works on.</summary>
     public class UserInfo
     {
-        public string UserId { get; set; }
         public string WEBADMINConString { get; set; }
         public string OMConString { get; set; }
         public string OCConString { get; set; }
@@ -37,7 +36,6 @@ namespace FT
         public static UserInfo SetUserInfo(string strUserId)
         {
             UserInfo objInfo = new UserInfo();
-            objInfo.UserId = strUserId;
             objInfo.WEBADMINConString = ConString("WEBADMIN");
             objInfo.OMConString = ConString("OM");
             objInfo.OCConString = ConString("OC");
@@ -167,7 +165,6 @@ namespace FT.TradingBL
     [Serializable]
     public class User
     {
-        public string UserId { get; set; }
         public bool LoginThroughOdin { get; set; }
     }
 

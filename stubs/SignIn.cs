@@ -42,11 +42,7 @@ namespace SignIn
                             objSession["IsAdmin"] = objReader.GetString(5) == "Y";
                             objSession["MAPIN"] = objReader.GetString(6);
                             objSession["Default_DP"] = objReader.GetString(7);
-                            objSession[FT.SessionManager.LOGGED_IN_USER] = new FT.TradingBL.User
-                            {
-                                UserId = objReader.GetString(0),
-                                LoginThroughOdin = objReader.GetString(2) == "Y"
-                            };
+                            objSession[FT.SessionManager.LOGGED_IN_USER] = new FT.TradingBL.User { LoginThroughOdin = objReader.GetString(2) == "Y" };
 
                             FormsAuthentication.SetAuthCookie(objReader.GetString(0), false);
                             objContext.Response.Redirect(string.IsNullOrEmpty(strReturnUrl) ? FormsAuthentication.DefaultUrl : strReturnUrl, false);
