@@ -58,18 +58,19 @@ namespace Tests
         }
 
         [Fact]
-        public void DeleteRemovesTheAccountButNotOneThatPaysAMutualFundFolio()
+        public void DeleteRemovesTheGridsLastAccountButNotOneThatPaysAMutualFundFolio()
         {
             string strId = Db.NewInvestor();
-            Site objSite = new Site().Open(strId, "G1", 2);
+            Site objSite = AddAccount(strId, "11113333", "CUST901").Open(strId, "G1", 2);
 
-            objSite.Click(Link(objSite, "Delete", "50100012345678"));
+            objSite.Click(Link(objSite, "Delete", "11113333"));
+            Assert.Equal(200, (int)objSite.Response.StatusCode);
             Assert.Contains("Bank Details deleted successfully.", objSite.Find("tdBankDetailsGrid").InnerText);
-            Assert.DoesNotContain("50100012345678", objSite.Find("gvBankDetails").InnerText);
+            Assert.DoesNotContain("11113333", objSite.Find("gvBankDetails").InnerText);
 
             objSite.Click(Link(objSite, "Delete", "000401234567"));
             Assert.Contains("Bank Details already used in Mutual Fund transaction", objSite.Find("tdBankDetailsGrid").InnerText);
-            Assert.Equal("000401234567", Db.Scalar("SELECT GROUP_CONCAT(sAccountNo) FROM tblBankDetails WHERE sSoleAppId = @p0", strId + "1"));
+            Assert.Equal("000401234567,50100012345678", Db.Scalar("SELECT GROUP_CONCAT(sAccountNo ORDER BY sAccountNo) FROM tblBankDetails WHERE sSoleAppId = @p0", strId + "1"));
         }
     }
 }

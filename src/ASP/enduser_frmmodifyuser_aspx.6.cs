@@ -979,7 +979,7 @@ namespace ASP {
                 __ctrl = ((System.Web.UI.WebControls.GridView)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.WebControls.GridView))));
             }
             else {
-                __ctrl = new System.Web.UI.WebControls.GridView();
+                __ctrl = new BankDetailsGridView();
             }
             this.gvBankDetails = __ctrl;
             __ctrl.ApplyStyleSheetSkin(this);
@@ -2339,6 +2339,18 @@ namespace ASP {
             __ctrl.Add(__ctrl1);
             __ctrl1 = this.__BuildControl__control368();
             __ctrl.Add(__ctrl1);
+        }
+        
+        // gvBankDetails_RowCommand deletes the account and rebinds the grid before the grid handles its
+        // "Delete" command. Mono's GridView.DeleteRow reads Rows[rowIndex] before it raises RowDeleting,
+        // so after the rebind the last row's index is past the end; .NET looks the row up only while it is there.
+        private class BankDetailsGridView : System.Web.UI.WebControls.GridView {
+            
+            public override void DeleteRow(int rowIndex) {
+                if ((rowIndex < this.Rows.Count)) {
+                    base.DeleteRow(rowIndex);
+                }
+            }
         }
     }
 }
