@@ -317,7 +317,7 @@ BEGIN
 END //
 
 -- Mode I adds the account, U changes it. Returns 0 added, 1 changed; -1 the beneficiary id is
--- held under another DP id of the same DP name, -2 it is held under this DP id, -4 the DP type
+-- held under another DP id of the same DP name, -2 a user maps it under this DP id, -4 the DP type
 -- is not the DP id's, -5 the DP name is not the DP id's. Dates come in as MM/dd/yyyy.
 CREATE PROCEDURE stp_UpdateDPMaster(IN p_sDPId VARCHAR(16), IN p_sDPName VARCHAR(100), IN p_sDPType VARCHAR(10),
     IN p_sClientBeneficiaryId VARCHAR(16), IN p_s1HolderName VARCHAR(50), IN p_s1PanNo VARCHAR(10), IN p_s1DOB VARCHAR(10),
@@ -340,15 +340,18 @@ proc: BEGIN
     END IF;
 
     IF p_cMode = 'I' THEN
-        IF EXISTS (SELECT 1 FROM tblClientDPDetails WHERE sDPId = p_sDPId AND sClientBeneficiaryId = p_sClientBeneficiaryId) THEN
+        IF EXISTS (SELECT 1 FROM tblUserDPMapping WHERE sDPId = p_sDPId AND sClientBeneficiaryId = p_sClientBeneficiaryId) THEN
             SELECT -2;
             LEAVE proc;
         END IF;
-        IF EXISTS (SELECT 1 FROM tblClientDPDetails WHERE sDPName = p_sDPName AND sClientBeneficiaryId = p_sClientBeneficiaryId) THEN
-            SELECT -1;
-            LEAVE proc;
+        -- An account that no user maps (its mapping was refused) is this save's: only its holders change.
+        IF NOT EXISTS (SELECT 1 FROM tblClientDPDetails WHERE sDPId = p_sDPId AND sClientBeneficiaryId = p_sClientBeneficiaryId) THEN
+            IF EXISTS (SELECT 1 FROM tblClientDPDetails WHERE sDPName = p_sDPName AND sClientBeneficiaryId = p_sClientBeneficiaryId) THEN
+                SELECT -1;
+                LEAVE proc;
+            END IF;
+            INSERT INTO tblClientDPDetails (sDPId, sClientBeneficiaryId, sDPName, sDPType) VALUES (p_sDPId, p_sClientBeneficiaryId, p_sDPName, p_sDPType);
         END IF;
-        INSERT INTO tblClientDPDetails (sDPId, sClientBeneficiaryId, sDPName, sDPType) VALUES (p_sDPId, p_sClientBeneficiaryId, p_sDPName, p_sDPType);
     END IF;
 
     UPDATE tblClientDPDetails

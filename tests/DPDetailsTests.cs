@@ -12,19 +12,21 @@ namespace Tests
             return objSite.PostEvent("ddlDPId", "", ("ddlDPId", strDPId));
         }
 
-        private static Site Submit(Site objSite, string strBeneficiaryId, string strDOB = "10-10-1970", string strGuardian = "")
+        private static Site Submit(Site objSite, string strBeneficiaryId, string strDOB = "10-10-1970", string strGuardian = "", string strDefault = null)
         {
             return objSite.Post("btnSubmitDP", ("txtClientBeneficiaryId", strBeneficiaryId), ("txt1HolderName", "RAMESH KUMAR"),
-                ("txt1PANNo", "ABCDE1234F"), ("dtH1DOB$txtDate", strDOB), ("txtGuardName", strGuardian));
+                ("txt1PANNo", "ABCDE1234F"), ("dtH1DOB$txtDate", strDOB), ("txtGuardName", strGuardian), ("chkDefDP", strDefault));
         }
 
         [Fact]
-        public void AnAddedNsdlMappingIsStoredAndListed()
+        public void AnAddedNsdlMappingRefusedAsASecondDefaultIsStoredAndListedWithoutTheFlag()
         {
             string strId = Db.NewInvestor();
             Site objSite = NewMapping(strId, "IN301549");
             Assert.Equal("Stock Holding Corporation of India", objSite.Value("txtDPName"));
             Assert.Equal("NSDL", objSite.Value("txtDPType"));
+            Submit(objSite, "55" + strId.Substring(1, 6), strDefault: "on");
+            Assert.Contains("Other DP ID is already selected as Default DP for this Client.", objSite.Find("tdDPDetails").InnerText);
 
             Submit(objSite, "55" + strId.Substring(1, 6));
 
