@@ -30,6 +30,11 @@ namespace Tests
             return string.Join("\n", objSite.Find("grdDPListMapping").SelectNodes(".//tr").Select(r => string.Join("|", r.SelectNodes("td|th").Select(c => c.InnerText.Trim()))));
         }
 
+        private static HtmlAgilityPack.HtmlNode Row(Site objSite, string strID)
+        {
+            return objSite.Find("grdDPListMapping").SelectNodes(".//tr").First(r => r.SelectSingleNode("td")?.InnerText == strID);
+        }
+
         private static Site Add(Site objSite, string strDPId, string strBeneficiaryId)
         {
             return objSite.Post("btnAdd", ("ddlDPId", strDPId), ("txtClientBeneficiaryId", strBeneficiaryId), ("txtDPName", "Some DP"), ("txtDPType", "Maker"),
@@ -46,6 +51,8 @@ namespace Tests
             Assert.Equal("Page Three", objSite.Find("lblCurntHolder").InnerText);
             Assert.Contains("|1|First|IN300126|10234567||Client|Yes", Grid(objSite));
             Assert.Contains("|0|First|12010600|1201060000123456||Maker|No", Grid(objSite));
+            Assert.Null(Row(objSite, "1").SelectSingleNode(".//input[@alt='Edit' or @alt='Delete']"));
+            Assert.NotNull(Row(objSite, "0").SelectSingleNode(".//input[@alt='Edit']"));
             Assert.DoesNotContain("alert(", objSite.Html.Text);
         }
 
@@ -90,8 +97,7 @@ namespace Tests
         {
             (Site objSite, int iUserNo) = Open();
 
-            string strButton = objSite.Find("grdDPListMapping").SelectNodes(".//tr").First(r => r.SelectSingleNode("td")?.InnerText == "0")
-                .SelectSingleNode(".//input[@alt='Delete']").GetAttributeValue("name", "").Substring(objSite.Prefix.Length);
+            string strButton = Row(objSite, "0").SelectSingleNode(".//input[@alt='Delete']").GetAttributeValue("name", "").Substring(objSite.Prefix.Length);
             objSite.Post(null, (strButton + ".x", "4"), (strButton + ".y", "4"));
 
             Assert.Equal("Guardian Details cannot be Deleted", objSite.Find("tdMsg").InnerText);
