@@ -56,6 +56,7 @@ http {
     access_log $WORK/nginx/access.log;
     client_body_temp_path $WORK/nginx/body;
     fastcgi_temp_path $WORK/nginx/fastcgi;
+    charset utf-8;
     types { text/html html; text/css css; application/javascript js; }
     server {
         listen 127.0.0.1:$WEB_PORT;

@@ -8,6 +8,7 @@ namespace Tests
         public void OpeningThePageShowsTheInvestorsStoredDetailsInEveryStep()
         {
             Site objSite = new Site().Open("C1001", "G1");
+            Assert.Equal("utf-8", objSite.Response.Content.Headers.ContentType.CharSet);
             Assert.Equal("Ramesh", objSite.Value("txtFName"));
             Assert.Equal("ABCDE1234F", objSite.Value("txtPAN"));
             Assert.Equal("B01", objSite.Value("ddlBranch"));

@@ -35,6 +35,7 @@ namespace Tests
             Assert.Equal("--Select--", objSite.Value("ddlDPId"));
             Assert.Equal("", objSite.Value("txtBeneficiaryId"));
             Assert.Equal("", objSite.Value("txtDPName"));
+            Assert.NotNull(objSite.Html.DocumentNode.SelectSingleNode("//input[@type='button' and @value='Today']"));
         }
 
         [Fact]

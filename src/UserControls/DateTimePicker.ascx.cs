@@ -25,7 +25,7 @@ public class usercontrols_datetimepicker_ascx : System.Web.UI.UserControl
         Controls.Add(txtDate);
 
         DateControl = new DateBox(txtDate);
-        TickerControl = new Ticker();
+        TickerControl = new Ticker(ViewState);
     }
 
     /// <summary>The date box.</summary>
@@ -55,7 +55,19 @@ public class usercontrols_datetimepicker_ascx : System.Web.UI.UserControl
     /// <summary>The button beside the box that puts today's date in it.</summary>
     public class Ticker
     {
-        public bool TickerBox { get; set; }
+        private readonly StateBag objViewState;
+
+        internal Ticker(StateBag objState)
+        {
+            objViewState = objState;
+        }
+
+        /// <summary>Kept in the control's view state, so the button stays across postbacks.</summary>
+        public bool TickerBox
+        {
+            get { return Convert.ToBoolean(objViewState["TickerBox"]); }
+            set { objViewState["TickerBox"] = value; }
+        }
     }
 
     public DateBox DateControl { get; private set; }
