@@ -75,11 +75,12 @@ BEGIN
            r.sGuardianForm60, r.s1stAppForm60, r.s2ndAppForm60, r.s3rdAppForm60, r.sKYC,
            r.sNomineeFName, r.sNomineeLName, r.sNomineeRelation,
            IFNULL(DATE_FORMAT(r.dtNomineeDOB, '%d-%m-%Y'), '') AS sNomineeDOB, r.sNomineeAddress,
-           r.sPAYMEC, r.sPAYMECCode, r.sUSERCAMSPAYMEC, r.nCategory
+           r.sPAYMEC, r.sPAYMECCode, r.sUSERCAMSPAYMEC, r.nCategory, IFNULL(mf.sMasterTSCode, '') AS sMasterTSCode
     FROM tblUserRegistration r
     JOIN tblApplicant a1 ON a1.sAppId = r.sSoleAppId
     LEFT JOIN tblApplicant a2 ON a2.sAppId = r.s2ndAppId
     LEFT JOIN tblApplicant a3 ON a3.sAppId = r.s3rdAppId
+    LEFT JOIN tblMFContactDetails mf ON mf.sUserId = r.sUserId
     WHERE r.sUserId = p_sUserId AND r.sGroupId = p_sGroupId;
 END //
 

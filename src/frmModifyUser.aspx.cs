@@ -15,8 +15,17 @@ using FT.TradingBL;
 
 public partial class EndUser_frmModifyUser : FT.BasePageUI, System.Web.SessionState.IRequiresSessionState
 {
-    public static string strOldBenefId = "";
-    public static string strOldDPId = "";
+    public string strOldBenefId
+    {
+        get { return Convert.ToString(ViewState["strOldBenefId"]); }
+        set { ViewState["strOldBenefId"] = value; }
+    }
+
+    public string strOldDPId
+    {
+        get { return Convert.ToString(ViewState["strOldDPId"]); }
+        set { ViewState["strOldDPId"] = value; }
+    }
 
     private int intDelRowIndex;
 
@@ -48,7 +57,7 @@ public partial class EndUser_frmModifyUser : FT.BasePageUI, System.Web.SessionSt
                 hidBnkEdit.Value = "I";
                 hidBCode.Value = "";
                 hidSBCode.Value = "";
-                hidMF.Value = "OFF";
+                hidMF.Value = System.Configuration.ConfigurationManager.AppSettings["CONST_STR_MUTUALFUND_VIEW"].ToString().Trim();
                 hidIPO.Value = "OFF";
 
                 if (Request.QueryString["Index"] != null && Request.QueryString["Index"].ToString().Trim() != "")
@@ -1262,6 +1271,7 @@ public partial class EndUser_frmModifyUser : FT.BasePageUI, System.Web.SessionSt
                             strFaxNo = objDs1.Tables[0].Rows[0]["sFax"].ToString().Trim().Replace("'", "`");
                             strFaxNoO = objDs1.Tables[0].Rows[0]["sFaxOff"].ToString().Trim().Replace("'", "`");
                             strEmailId = objDs1.Tables[0].Rows[0]["sEmail"].ToString().Trim().Replace("'", "`");
+                            strOldTaxStatusCode = objDs1.Tables[0].Rows[0]["sMasterTSCode"].ToString().Trim();
                         }
 
                         strMessage = "";
@@ -1472,6 +1482,8 @@ public partial class EndUser_frmModifyUser : FT.BasePageUI, System.Web.SessionSt
 
 
             objDF1.ExecuteQuery(strQry, ref iMFRetVal, ref strMessage);
+
+            objDF1.CloseConnection();
 
             if (iMFRetVal == 0 && iRetVal == 0)
             {
@@ -2690,11 +2702,11 @@ public partial class EndUser_frmModifyUser : FT.BasePageUI, System.Web.SessionSt
                     txtGuardianPAN.Focus();
                     return false;
                 }
-                else if (Validation.IsAtleatOneAlphabet(txtPAN.Text.Trim()) == false)
+                else if (Validation.IsAtleatOneAlphabet(txtGuardianPAN.Text.Trim()) == false)
                 {
-                    strMessage = "PAN No should contains be Alphanumeric";
-                    txtPAN.Text = "";
-                    txtPAN.Focus();
+                    strMessage = "Guardian PAN No should contains be Alphanumeric";
+                    txtGuardianPAN.Text = "";
+                    txtGuardianPAN.Focus();
                     return false;
                 }
                 else if (txtGuardianPAN.Text.Trim().Length != 10)
@@ -3284,7 +3296,7 @@ public partial class EndUser_frmModifyUser : FT.BasePageUI, System.Web.SessionSt
                     e.Row.Cells[3].Text = "No";
                 }
 
-                for (int intCell = 0; intCell < e.Row.Cells[2].Controls.Count; intCell++)
+                for (int intCell = 0; intCell < e.Row.Cells[0].Controls.Count; intCell++)
                 {
                     if (e.Row.Cells[0].Controls[intCell].GetType().Name == "LinkButton")
                     {
@@ -3295,9 +3307,9 @@ public partial class EndUser_frmModifyUser : FT.BasePageUI, System.Web.SessionSt
                     }
                 }
 
-                for (int intCell = 0; intCell < e.Row.Cells[1].Controls.Count; intCell++)
+                for (int intCell = 0; intCell < e.Row.Cells[6].Controls.Count; intCell++)
                 {
-                    if (e.Row.Cells[1].Controls[intCell].GetType().Name == "LinkButton")
+                    if (e.Row.Cells[6].Controls[intCell].GetType().Name == "LinkButton")
                     {
                         LinkButton ctlLink;
                         ctlLink = (LinkButton)e.Row.Cells[6].Controls[intCell];

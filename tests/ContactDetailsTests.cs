@@ -40,15 +40,15 @@ namespace Tests
         [Theory]
         [InlineData("usrContact$txtEmailId", "other@example.com", "Y", "N")]
         [InlineData("usrContact$txtPhone", "02233334444", "N", "Y")]
-        public void AChangedEmailOrPhoneSetsItsChangeFlag(string strField, string strValue, string strEmailFlag, string strPhoneFlag)
+        public void AChangedEmailOrPhoneSetsItsChangeFlagAndTheKeptTaxStatusNone(string strField, string strValue, string strEmailFlag, string strPhoneFlag)
         {
             string strId = Db.NewInvestor();
             Site objSite = new Site().Open(strId, "G1", 1);
 
             objSite.Post("btnSubmitCD", (strField, strValue));
 
-            Assert.Equal(strEmailFlag + strPhoneFlag, Db.Scalar(
-                "SELECT CONCAT(cEmailFlag, cPhoneFlag) FROM tblWAUserNCTChanges WHERE sUserId = @p0 AND sGroupId = 'G1'", strId));
+            Assert.Equal(strEmailFlag + strPhoneFlag + "N", Db.Scalar(
+                "SELECT CONCAT(cEmailFlag, cPhoneFlag, cTaxStatusFlag) FROM tblWAUserNCTChanges WHERE sUserId = @p0 AND sGroupId = 'G1'", strId));
         }
     }
 }

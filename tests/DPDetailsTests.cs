@@ -52,6 +52,20 @@ namespace Tests
                 + "JOIN tblClientDPDetails d USING (sDPId, sClientBeneficiaryId) WHERE m.sUserId = @p0", strId));
         }
 
+        [Fact]
+        public void EditsOfTwoUsersAtOnceEachChangeTheirOwnHolder()
+        {
+            string strId = Db.NewInvestor(), strOtherId = Db.NewInvestor();
+            Site objSite = new Site().Open(strId, "G1", 6), objOther = new Site().Open(strOtherId, "G1", 6);
+            objSite.Click(objSite.Find("grdDPListMapping").SelectNodes(".//a").First(a => a.InnerText == "Edit"));
+            objOther.Click(objOther.Find("grdDPListMapping").SelectNodes(".//a").First(a => a.InnerText == "Edit"));
+
+            objSite.Post("btnSubmitDP", ("txt1HolderName", "RAMESH K KUMAR"));
+
+            Assert.Equal("RAMESH K KUMAR|RAMESH KUMAR", Db.Scalar("SELECT GROUP_CONCAT(d.s1HolderName ORDER BY m.sUserId <> @p0 SEPARATOR '|') "
+                + "FROM tblUserDPMapping m JOIN tblClientDPDetails d USING (sDPId, sClientBeneficiaryId) WHERE m.sUserId IN (@p0, @p1)", strId, strOtherId));
+        }
+
         [Theory]
         [InlineData("1234567", "10-10-1970", "Client Beneficiary Id should not be less than 8 characters for NSDL")]
         [InlineData("77770001", "01-01-2015", "Please enter Guardian's Details, since First Holder is a minor.")]
