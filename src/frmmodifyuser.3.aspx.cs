@@ -178,6 +178,7 @@ public partial class EndUser_frmModifyUser3 : System.Web.UI.Page
             gbadd_id.Visible = false;
             gbadd_id.Enabled = false;
             DataSet dt = (DataSet)Session["DP_USERS_MASTER_EDIT"];
+            grdDPListMapping.DataSource = dt;
             if (dt.Tables[0].Rows.Count > 1)
             {
                 DataView dv = new DataView(dt.Tables[0]);
@@ -254,6 +255,7 @@ public partial class EndUser_frmModifyUser3 : System.Web.UI.Page
             }
             catch (Exception ex)
             {
+                CmnFunctions.ShowMSG(this, ex.Message);
             }
             #endregion
         }
@@ -317,6 +319,9 @@ public partial class EndUser_frmModifyUser3 : System.Web.UI.Page
                         }
 
                         DataSet dt = (DataSet)this.Session["DP_USERS_MASTER"];
+                        foreach (DataRow drDeleted in dt.Tables[0].Select("SerialNo = " + iSerial))
+                            drDeleted.Delete();
+                        dt.Tables[0].AcceptChanges();
 
                         DataView dv = new DataView(dt.Tables[0]);
                         dv.RowFilter = "RowStatus = 1";
@@ -363,6 +368,7 @@ public partial class EndUser_frmModifyUser3 : System.Web.UI.Page
                             gbadd_id.Visible = false;
                             gbadd_id.Enabled = false;
                             DataSet dts = (DataSet)Session["DP_USERS_MASTER_EDIT"];
+                            grdDPListMapping.DataSource = dts;
                             if (dts.Tables[0].Rows.Count > 1)
                             {
                                 DataView dv = new DataView(dts.Tables[0]);
@@ -433,6 +439,7 @@ public partial class EndUser_frmModifyUser3 : System.Web.UI.Page
                             }
                             catch (Exception ex)
                             {
+                                CmnFunctions.ShowMSG(this, ex.Message);
                             }
                             #endregion
                         }
@@ -478,7 +485,6 @@ public partial class EndUser_frmModifyUser3 : System.Web.UI.Page
                         grdDPListMapping.DataSource = dv;
                         grdDPListMapping.DataBind();
 
-                        dt.Tables[0].Columns.Remove("RowStatus");
                         this.Session["DP_USERS_MASTER_EDIT"] = dt;
                     }
                     catch (Exception ex)
@@ -707,7 +713,6 @@ public partial class EndUser_frmModifyUser3 : System.Web.UI.Page
             grdDPListMapping.DataBind();
 
             this.Session["DP_USERS_MASTER_EDIT"] = dts.Copy();
-            dts.Tables[0].Columns.Remove("RowStatus");
             this.Session["DP_USERS_MASTER"] = dts;
         }
         catch (Exception ex)
