@@ -57,14 +57,14 @@ public partial class EndUser_frmModifyUser4 : FTBasePage
             ListItem chk = null;
             // Each list item is matched to a row by its last 16 characters (name) and first 8
             // characters (DP id). This relies on the "DPM_ID - SBA_NO NAME" text built in
-            // PopDPName.
+            // PopDPName; a shorter text is compared whole.
             for (int j = 0; j < DPList.Items.Count; j++)
             {
                 chk = DPList.Items[j];
                 DataView dv = new DataView(dtDP);
                 // Quotes are doubled here as well, because RowFilter uses the same literal syntax
                 // as SQL.
-                string vChk = "DEFDPNAME = '" + chk.Text.Substring(chk.Text.Length - 16).ToString().Replace("'", "''") + "' and DPM_ID ='" + chk.Text.Substring(0, 8).Replace("'", "''") + "'";
+                string vChk = "DEFDPNAME = '" + chk.Text.Substring(Math.Max(chk.Text.Length - 16, 0)).ToString().Replace("'", "''") + "' and DPM_ID ='" + chk.Text.Substring(0, Math.Min(chk.Text.Length, 8)).Replace("'", "''") + "'";
                 dv.RowFilter = vChk;
 
                 if (dv.Count > 0)
@@ -88,21 +88,20 @@ public partial class EndUser_frmModifyUser4 : FTBasePage
                 chk1 = DPList.Items[i];
                 if (chk1.Text != vChkTemp)
                 {
-                    // The comparison reads the first 17 characters, so the item text must be at
-                    // least that long.
-                    if (chk1.Text.Substring(0, 17).ToString() == "CDS-PAY-IN A/C NO")
+                    // The comparison reads the first 17 characters; a shorter text does not match.
+                    if (chk1.Text.StartsWith("CDS-PAY-IN A/C NO"))
                     {
                         chk1.Attributes.Add("style", "background-color: #FEEDAC");
                         // The click script copies characters 19 to 26 and the first 17 characters
                         // into the hdDPname hidden field. For an 8-character id, position 19 falls
-                        // in the SBA number after "ID - ". The item text must be at least 27
-                        // characters long.
-                        chk1.Attributes.Add("onclick", "document.getElementById('ctl00_cph_Main_hdDPname').value='" + HttpUtility.JavaScriptStringEncode(chk1.Text.Substring(19, 8)) + "," + HttpUtility.JavaScriptStringEncode(chk1.Text.Substring(0, 17)) + "';setModified();" + HttpUtility.JavaScriptStringEncode(chk.Text, true) + "");
+                        // in the SBA number after "ID - ". A text shorter than 27 characters is
+                        // padded with spaces.
+                        chk1.Attributes.Add("onclick", "document.getElementById('ctl00_cph_Main_hdDPname').value='" + HttpUtility.JavaScriptStringEncode(chk1.Text.PadRight(27).Substring(19, 8)) + "," + HttpUtility.JavaScriptStringEncode(chk1.Text.PadRight(27).Substring(0, 17)) + "';setModified();" + HttpUtility.JavaScriptStringEncode(chk1.Text, true) + "");
                     }
                     else
                     {
                         chk1.Attributes.Add("style", "background-color: #FEEDAC");
-                        chk1.Attributes.Add("onclick", "document.getElementById('ctl00_cph_Main_hdDPname').value='" + HttpUtility.JavaScriptStringEncode(chk1.Text.Substring(19, 8)) + "," + HttpUtility.JavaScriptStringEncode(chk1.Text.Substring(0, 17)) + "';setModified();" + HttpUtility.JavaScriptStringEncode(chk.Text, true) + "");
+                        chk1.Attributes.Add("onclick", "document.getElementById('ctl00_cph_Main_hdDPname').value='" + HttpUtility.JavaScriptStringEncode(chk1.Text.PadRight(27).Substring(19, 8)) + "," + HttpUtility.JavaScriptStringEncode(chk1.Text.PadRight(27).Substring(0, 17)) + "';setModified();" + HttpUtility.JavaScriptStringEncode(chk1.Text, true) + "");
                     }
                 }
                 vChkTemp = chk1.Text;

@@ -17,7 +17,8 @@ public partial class EndUser_frmModifyUser4 : FTBasePage
     /// <summary>
     /// The first option opens the identity details and marks inter-collection transfer as not done.
     /// The second option hides them and marks it as done. Assigning SelectedValue in code does not
-    /// raise that list's SelectedIndexChanged, so resultid keeps its current visibility.
+    /// raise that list's SelectedIndexChanged: the first option calls its handler, so resultid
+    /// follows the N answer; the second leaves resultid as it is.
     /// </summary>
     protected void rbtnssIc_SelectedIndexChanged(object sender, EventArgs e)
     {
@@ -26,6 +27,7 @@ public partial class EndUser_frmModifyUser4 : FTBasePage
             IDdetails.Visible = true;
             trCMPRules.Visible = true;
             rbtnInterColTranDone.SelectedValue = "N";
+            rbtnInterColTranDone_SelectedIndexChanged(sender, e);
         }
         else if (rbtnssIc.SelectedIndex == 1)
         {

@@ -26,6 +26,18 @@ namespace Tests
         }
 
         [Fact]
+        public void AnAccountWithoutDPIdOrNameIsListedByItsNumber()
+        {
+            Db.Exec(@"INSERT IGNORE INTO tblWebUsers (sUserId, sUserName, nUserNo) VALUES ('C4004', 'Page Four', 4004);
+                      INSERT IGNORE INTO MASTER_DPACCOUNTNO (DPAM_SNO, DPAM_SBA_NO, DPAM_NAME) VALUES (44, '40040001', '');
+                      INSERT IGNORE INTO MASTER_DPINVESTORACNT (INV_USERID, INV_DPAM_SBA_NO) VALUES ('C4004', '40040001');");
+
+            Site objSite = new Site("C4004") { Prefix = "ctl00$cph_Main$" }.Get("/EndUser/frmModifyUser4.aspx");
+
+            Assert.Equal("40040001", objSite.Find("DPList").SelectSingleNode("option").InnerText);
+        }
+
+        [Fact]
         public void ResetClearsTheDPEntry()
         {
             Site objSite = Open();
