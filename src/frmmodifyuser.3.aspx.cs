@@ -320,7 +320,9 @@ public partial class EndUser_frmModifyUser3 : System.Web.UI.Page
 
                         DataSet dt = (DataSet)this.Session["DP_USERS_MASTER"];
                         foreach (DataRow drDeleted in dt.Tables[0].Select("SerialNo = " + iSerial))
+                        {
                             drDeleted.Delete();
+                        }
                         dt.Tables[0].AcceptChanges();
 
                         DataView dv = new DataView(dt.Tables[0]);
