@@ -178,7 +178,7 @@ namespace Tests
         }
     }
 
-    /// <summary>The site's database, for test data and for checking what a job stored.</summary>
+    /// <summary>The site's database, for test data and for checking what a page stored.</summary>
     public static class Db
     {
         private static readonly string strConnection = "Server=127.0.0.1;Port=" + (Environment.GetEnvironmentVariable("DB_PORT") ?? "3307")
